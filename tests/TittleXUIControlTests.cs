@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using NUnit.Framework;
-using TittleXWinUI;
 
 namespace TittleXWinUI.Tests
 {
