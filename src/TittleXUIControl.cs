@@ -1136,6 +1136,8 @@ namespace TittleXWinUI
 					isOnline = false;
 				else
 					isOnline = true;
+
+				response.Close();
 			}
 			catch(Exception exc)
 			{
