@@ -86,6 +86,9 @@ namespace TittleXWinUI.Tests
 					Assert.AreEqual(caption, easy.CkText);
 					Assert.AreEqual(start, panel.btnStart.Text);
 					Assert.AreEqual(fontName, easy.lbText.Font.OriginalFontName);
+					Assert.AreEqual(fontName, panel.btnStart.Font.OriginalFontName);
+					Assert.AreEqual(18F, panel.btnStart.Font.Size, "designed size kept");
+					Assert.AreEqual(FontStyle.Bold, panel.btnStart.Font.Style, "designed style kept");
 				}
 			}
 			finally
@@ -222,25 +225,6 @@ namespace TittleXWinUI.Tests
 			Assert.IsTrue(panel.IsDisposed);
 			Assert.IsTrue(easy.IsDisposed, "a check moved onto a picture");
 			Assert.IsTrue(panel.btnSave.IsDisposed);
-		}
-
-		[Test]
-		public void ChangeAllFont_ReachesNestedControlsOnlyForItsLanguages()
-		{
-			Label label = new Label();
-			label.Font = new Font("Arial", 12F, FontStyle.Bold);
-			Panel inner = new Panel();
-			inner.Controls.Add(label);
-			Panel outer = new Panel();
-			outer.Controls.Add(inner);
-
-			ControlExt.ChangeAllFont(outer, 1033);
-			Assert.AreEqual("Arial", label.Font.OriginalFontName);
-
-			ControlExt.ChangeAllFont(outer, 1041);
-			Assert.AreEqual("Meiryo", label.Font.OriginalFontName);
-			Assert.AreEqual(12F, label.Font.Size);
-			Assert.AreEqual(FontStyle.Bold, label.Font.Style);
 		}
 	}
 }
