@@ -114,7 +114,7 @@ namespace TittleXWinUI
 		{
 			// The flag is set only after all three steps succeed. If any step throws, the finally
 			// block disposes the half-built control before the exception leaves the constructor.
-			bool flag = false;
+			bool initialized = false;
 
 			try
 			{
@@ -122,18 +122,18 @@ namespace TittleXWinUI
 				InitializeComponent();
 				InitializeEx();
 
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if(flag == false)
+				if(initialized == false)
 					base.Dispose(true);
 			}
 		}
 		/// <summary> 
 		/// Clean up any resources being used.
 		/// </summary>
-		private void dp()
+		private void DisposeComponents()
 		{
 			if(components != null)
 			{
@@ -1547,7 +1547,7 @@ namespace TittleXWinUI
 				{
 					// Releases the designer component container first. The finally block makes
 					// sure base disposal still runs even if that throws.
-					dp();
+					DisposeComponents();
 				}
 				finally
 				{
