@@ -5,10 +5,7 @@ using System.Net;
 using System.Windows.Forms;
 
 using System.Resources;
-using System.Threading;
-using System.Reflection;
 using System.Globalization;
-using System.Runtime.ExceptionServices;
 
 namespace TittleXWinUI
 {
@@ -1538,7 +1535,6 @@ namespace TittleXWinUI
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		[HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool disposing)
 		{
 			if(disposing)
